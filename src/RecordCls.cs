@@ -20,7 +20,7 @@ namespace Libs
         /// </summary>
         private string _OutType = "";
         private string _OutUsage = "";
-        private decimal _Amount = (decimal)0.0;
+        private decimal _Amount = 0m;
         private string _BankCard = ""; 
         private string _Descrption = "";
 
@@ -149,7 +149,7 @@ namespace Libs
         /// </summary>
         private string _IncomType = "";
         private string _IncomUsage = "";
-        private decimal _Amount = (decimal)0.0;
+        private decimal _Amount = 0m;
         private string _BankCard = "";
         private string _Descrption = "";
 
