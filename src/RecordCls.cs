@@ -22,7 +22,7 @@ namespace Libs
         private string _OutUsage = "";
         private decimal _Amount = 0m;
         private string _BankCard = ""; 
-        private string _Descrption = "";
+        private string _Description = "";
 
         /// <summary>
         /// This leaves ID at 0. The other constructor sets only ID.
@@ -70,7 +70,7 @@ namespace Libs
         /// <summary>
         /// 说明
         /// </summary>
-        public string Description { get { return _Descrption; } set { _Descrption = value; } }
+        public string Description { get { return _Description; } set { _Description = value; } }
     }
 
     /// <summary>
@@ -151,7 +151,7 @@ namespace Libs
         private string _IncomUsage = "";
         private decimal _Amount = 0m;
         private string _BankCard = "";
-        private string _Descrption = "";
+        private string _Description = "";
 
         public IncomRecord() { }
 
@@ -195,7 +195,7 @@ namespace Libs
         /// <summary>
         /// 说明
         /// </summary>
-        public string Description { get { return _Descrption; } set { _Descrption = value; } }
+        public string Description { get { return _Description; } set { _Description = value; } }
 
     }
 
@@ -246,13 +246,13 @@ namespace Libs
     /// </summary>
     public class UsageItem
     {
-        private string _Useage;
+        private string _Usage;
         private string _Description;
 
         /// <summary>
         /// 用途
         /// </summary>
-        public string Usage { get { return _Useage; } set { _Useage = value; } }
+        public string Usage { get { return _Usage; } set { _Usage = value; } }
 
         /// <summary>
         /// 说明
@@ -264,7 +264,7 @@ namespace Libs
         /// </summary>
         public override string ToString()
         {
-            return _Useage;
+            return _Usage;
         }
     }
 
